@@ -1,0 +1,22 @@
+using System;
+
+namespace CRMTestApi.Models;
+
+public class AdmSettingUserAllowedMenu
+{
+    public string EmpNo { get; set; } = null!;
+
+    public int Module { get; set; }
+
+    public int MenuId { get; set; }
+
+    public string? IsActive { get; set; }
+
+    public string? CreadtedBy { get; set; }
+
+    public DateTime? CreadtedDate { get; set; }
+
+    public string? UpdatedBy { get; set; }
+
+    public DateTime? UpdatedDate { get; set; }
+}

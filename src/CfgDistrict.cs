@@ -1,0 +1,8 @@
+namespace CRMTestApi.Models;
+
+public class CfgDistrict
+{
+    public string DistrictcCode { get; set; } = null!;
+
+    public string Districtc { get; set; } = null!;
+}

@@ -1,0 +1,14 @@
+namespace CRMTestApi.Models;
+
+public class CfgElectronicDefectiveCategory
+{
+    public int CategoryId { get; set; }
+
+    public string? CategotyType { get; set; }
+
+    public string? CategoryName { get; set; }
+
+    public int? MainCategoryId { get; set; }
+
+    public string? Appliance { get; set; }
+}

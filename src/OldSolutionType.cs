@@ -1,0 +1,8 @@
+namespace CRMTestApi.Models;
+
+public partial class OldSolutionType
+{
+    public int Id { get; set; }
+
+    public string? Description { get; set; }
+}

@@ -1,0 +1,10 @@
+namespace CRMTestApi.Models;
+
+public partial class SrvCfgServiceSetup
+{
+    public int? EstimationItemCode { get; set; }
+
+    public int? VisitingItemCode { get; set; }
+
+    public int? WarrantyPeriod { get; set; }
+}

@@ -1,0 +1,10 @@
+namespace CRMTestApi.Models;
+
+public class SrvTransMainUnitSubComponentInProduction
+{
+    public int MainUnitItemCode { get; set; }
+
+    public int ComponentItemCode { get; set; }
+
+    public string Active { get; set; } = null!;
+}
