@@ -6,6 +6,9 @@ public partial class ZaldafenLiveTestContext : DbContext
 {
     private readonly IConfiguration _configuration;
 
+    // As the CRM's SQL Server does, store a DateTime of any Kind (DateTime.UtcNow too) as the time it shows.
+    static ZaldafenLiveTestContext() => AppContext.SetSwitch("Npgsql.EnableLegacyTimestampBehavior", true);
+
     public ZaldafenLiveTestContext(IConfiguration configuration)
     {
         _configuration = configuration;

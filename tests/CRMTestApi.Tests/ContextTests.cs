@@ -51,7 +51,7 @@ public class ContextTests : IClassFixture<ApiFixture>
     {
         var districId = InScope(context =>
         {
-            var distric = new AccDistric { DistricName = "Colombo", CreatedDate = new DateTime(2026, 12, 2) };
+            var distric = new AccDistric { DistricName = "Colombo", CreatedDate = new DateTime(2026, 12, 2, 0, 0, 0, DateTimeKind.Utc) };
             context.AccDistrics.Add(distric);
             context.SrvTransJobCardMasters.AddRange(JobCard("JC-1"), JobCard("JC-2"));
             context.SaveChanges();
